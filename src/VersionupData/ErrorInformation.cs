@@ -1,5 +1,3 @@
-using LccVerUpTool.VersionupData.Private;
-
 namespace LccVerUpTool.VersionupData
 {
 	/// <summary>
