@@ -6,8 +6,7 @@ namespace LccVerUpTool.UI
     public interface ICancellationWindowClose
     {
         /// <summary>
-        /// Called to ask whether closing the window may be cancelled; the shown code gives no
-        /// meaning to true or false.
+        /// Called to ask whether closing the window may be cancelled.
         /// </summary>
         bool CanCancel();
     }
